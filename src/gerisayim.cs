@@ -71,8 +71,8 @@ public class gerisayim : MonoBehaviour {
 
 		case 20:
 				
-				// Disables cards 1 to 17 so no more moves can be made after time runs out.
-				for(int x=1;x<18;x++)
+				// Disables all 40 cards so no more moves can be made after time runs out.
+				for(int x=1;x<=40;x++)
 				{
 					
 					GameObject.Find("c"+x.ToString()).transform.GetComponent<BoxCollider>().enabled=false;
