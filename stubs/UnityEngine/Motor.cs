@@ -107,7 +107,7 @@ namespace UnityEngine {
 		{
 			if (nesne != null)
 			{
-				foreach (MonoBehaviour betik in nesne.bilesenler.OfType<MonoBehaviour>().ToList())
+				foreach (MonoBehaviour betik in nesne.bilesenler.OfType<MonoBehaviour>())
 				{
 					mesaj(betik, ad);
 				}
