@@ -111,9 +111,13 @@ public class gerisayim : MonoBehaviour {
 			
 		case 101:
 			
-			// One second of leftover time is converted per frame, so 60 seconds take 60 frames.
+			// One second of leftover time is converted per frame, so 60 seconds take 60 frames. A win
+			// with no whole second left, as when the time ran out while the last group was judged,
+			// earns no bonus.
 			sayac++;
 			
+			if(fark > 0)
+			{
 			fark--;
 			
 			
@@ -121,6 +125,7 @@ public class gerisayim : MonoBehaviour {
 			saatiyazdir(fark);
 			
 			ektrapuan();
+			}
 			
 			
 			if(fark <= 0)

@@ -121,6 +121,19 @@ public class isTestleri {
 		Assert.True(oyun.gorunur("anasayfa"));
 		Assert.True(oyun.uzerine("tekrar"));
 		Assert.Equal((20 + bonus).ToString(), oyun.yazi("TextToplampuan2"));
+
+		// The last pair opened in the last second: the time runs out while it is judged, and the
+		// win earns no bonus.
+		oyun.tikla("tekrar");
+		ilk = ayni(oyun.resim(1), true);
+		son = ayni(oyun.resim(1), false);
+		ilk.ForEach(i => oyun.tikla("c" + i));
+		Motor.bekle(1.2);
+		son.ForEach(i => oyun.tikla("c" + i));
+		oyun.zamaniGeriAl(30);
+		Motor.bekle(1.5);
+		Assert.Equal(40 + bonus, PlayerPrefs.GetInt("toplampuan"));
+		Assert.Equal("00:00", oyun.yazi("textgerisayim"));
 	}
 
 	[Fact]
