@@ -1,5 +1,5 @@
 // Stand-in for the Google Mobile Ads plug-in, not the plug-in: it loads and shows no ad.
-// Show and Hide print that the banner is shown or hidden, and keep that state.
+// Show and Hide print that the banner is shown or hidden.
 namespace GoogleMobileAds.Api {
 
 	public class AdSize {
@@ -26,8 +26,6 @@ namespace GoogleMobileAds.Api {
 
 	public class BannerView {
 
-		public bool gorunur;
-
 		public BannerView(string adUnitId, AdSize adSize, AdPosition position)
 		{
 		}
@@ -38,13 +36,11 @@ namespace GoogleMobileAds.Api {
 
 		public void Show()
 		{
-			gorunur = true;
 			System.Console.WriteLine("banner shown");
 		}
 
 		public void Hide()
 		{
-			gorunur = false;
 			System.Console.WriteLine("banner hidden");
 		}
 	}
