@@ -16,6 +16,14 @@ public class isTestleri {
 		return Enumerable.Range(1, oyun.kartSayisi()).Where(i => (oyun.resim(i) == malzeme) == esit).ToList();
 	}
 
+	// Level 1: opens the pair of simge1 and waits until it is judged; gives the other pair's covers.
+	static List<int> ilkCift()
+	{
+		ayni(oyun.resim(1), true).ForEach(i => oyun.tikla("c" + i));
+		Motor.bekle(1.2);
+		return ayni(oyun.resim(1), false);
+	}
+
 	[Fact]
 	public void acilis_bolum_ekrani_kilitli_bolumler_ve_toplam()
 	{
@@ -104,10 +112,7 @@ public class isTestleri {
 	{
 		oyun.yeni();
 		oyun.tikla("b1");
-		List<int> ilk = ayni(oyun.resim(1), true);
-		List<int> son = ayni(oyun.resim(1), false);
-		ilk.ForEach(i => oyun.tikla("c" + i));
-		Motor.bekle(1.2);
+		List<int> son = ilkCift();
 		oyun.tikla("c" + son[0]);
 		int kalan = int.Parse(oyun.yazi("textgerisayim").Substring(3));
 		oyun.tikla("c" + son[1]);
@@ -125,11 +130,7 @@ public class isTestleri {
 		// The last pair opened in the last second: the time runs out while it is judged, and the
 		// win earns no bonus.
 		oyun.tikla("tekrar");
-		ilk = ayni(oyun.resim(1), true);
-		son = ayni(oyun.resim(1), false);
-		ilk.ForEach(i => oyun.tikla("c" + i));
-		Motor.bekle(1.2);
-		son.ForEach(i => oyun.tikla("c" + i));
+		ilkCift().ForEach(i => oyun.tikla("c" + i));
 		oyun.zamaniGeriAl(30);
 		Motor.bekle(1.5);
 		Assert.Equal(40 + bonus, PlayerPrefs.GetInt("toplampuan"));
