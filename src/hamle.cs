@@ -13,7 +13,7 @@ public class hamle : MonoBehaviour {
 
 		if(GameObject.Find ("script").GetComponent<simgeleriyerlestir> ().drm==0){
 		
-		GameObject.Find ("script").GetComponent<simgeleriyerlestir> ().tiklananNesne=transform.name.ToString();
+		GameObject.Find ("script").GetComponent<simgeleriyerlestir> ().tiklananNesne=transform.name;
 		
 		GameObject.Find ("script").GetComponent<simgeleriyerlestir> ().drm=1;}
 	}
