@@ -3,7 +3,7 @@ public class seskontrol : MonoBehaviour
 {
     public Material matyes;
     public Material matno;
-    int seskonroldurumu;
+    int seskontroldurumu;
     void Start()
     {
         // The key is written as 1 (on) if it is missing, so a first run starts with sound on.
@@ -11,10 +11,10 @@ public class seskontrol : MonoBehaviour
         {
             PlayerPrefs.SetInt("seskontrolint", 1);
         }
-        seskonroldurumu = PlayerPrefs.GetInt("seskontrolint");
+        seskontroldurumu = PlayerPrefs.GetInt("seskontrolint");
         // Only exactly 1 counts as on here; any other stored value shows the off icon and mutes
         // the three sound effects.
-        if (seskonroldurumu == 1)
+        if (seskontroldurumu == 1)
         {
             // Each Find needs the named object in the scene, with a Renderer or AudioSource on it.
             GameObject.Find("seskontrol").GetComponent<Renderer>().material = matyes;
@@ -36,9 +36,9 @@ public class seskontrol : MonoBehaviour
     /// </summary>
     void OnMouseUp()
     {
-        if (seskonroldurumu == 0)
+        if (seskontroldurumu == 0)
         {
-            seskonroldurumu = 1;
+            seskontroldurumu = 1;
             GameObject.Find("seskontrol").GetComponent<Renderer>().material = matyes;
             GameObject.Find("sesdosyasitrue").GetComponent<AudioSource>().volume = 1;
             GameObject.Find("sesdosyasifalse").GetComponent<AudioSource>().volume = 1;
@@ -46,14 +46,14 @@ public class seskontrol : MonoBehaviour
         }
         else
         {
-            seskonroldurumu = 0;
+            seskontroldurumu = 0;
             GameObject.Find("seskontrol").GetComponent<Renderer>().material = matno;
             GameObject.Find("sesdosyasitrue").GetComponent<AudioSource>().volume = 0;
             GameObject.Find("sesdosyasifalse").GetComponent<AudioSource>().volume = 0;
             GameObject.Find("sesdosyasitik").GetComponent<AudioSource>().volume = 0;
         }
         // Saved on every click, so a restart picks up the last choice.
-        PlayerPrefs.SetInt("seskontrolint", seskonroldurumu);
+        PlayerPrefs.SetInt("seskontrolint", seskontroldurumu);
 
     }
 }
