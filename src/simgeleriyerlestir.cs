@@ -10,7 +10,7 @@ int[] dizisimgeler=new int[41];
 int[] dizisimgeler1=new int[21];
 public Material[] dizimaterial=new Material[31];
 public string tiklananNesne;
-float hiz;
+float gecensure;
 int simgesayisi;
 string secilennesne1;
 string secilennesne2;
@@ -769,13 +769,13 @@ void Update () {
 			}
 			break;
 		case 333:
-			hiz=0f;
+			gecensure=0f;
 			drm++;
 			break;
 		case 334:
-			hiz=hiz+Time.deltaTime;
-			// hiz collects frame time; once it passes 1 second, the group is judged in state 4.
-			if (hiz>1f){
+			gecensure=gecensure+Time.deltaTime;
+			// gecensure collects frame time; once it passes 1 second, the group is judged in state 4.
+			if (gecensure>1f){
 			drm=4;
 			}
 			break;
