@@ -208,9 +208,9 @@ public class gerisayim : MonoBehaviour {
 	void saatiyazdir(double sayi)
 	{
 		
-		string saat="a";
+		string saat;
 		
-		string saniye="b";
+		string saniye;
 		
 		saat=("0"+((sayi-(sayi%60))/60).ToString());
 		
